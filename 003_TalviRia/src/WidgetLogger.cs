@@ -1,0 +1,71 @@
+using Android.Util;
+using Common;
+using System;
+
+namespace TalviRia
+{
+    public static class WidgetLogger
+    {
+        private static IWidgetLogger? logger;
+        private static readonly object lockObject = new object();
+
+        public static IWidgetLogger Logger
+        {
+            get
+            {
+                // The lock means concurrent first callers create only one logger. Until then the
+                // default shows WARNING and more severe messages only.
+                lock (lockObject)
+                {
+                    if (logger == null)
+                        logger = new AndroidLogger(LogLevel.WARNING);
+                    return logger;
+                }
+            }
+        }
+    }
+
+    public class AndroidLogger : IWidgetLogger
+    {
+        private const string LOG_TAG = "valroza";
+
+        private readonly LogLevel minimumlogLevel;
+
+        public AndroidLogger(LogLevel minimumlogLevel)
+        {
+            this.minimumlogLevel = minimumlogLevel;
+        }
+
+        public void WriteLog(string message, LogLevel logLevel)
+        {
+            // A message is written only when its level does not come after the minimum in enum
+            // order. With WARNING as the minimum, DEBUG calls are dropped here.
+            if (minimumlogLevel < logLevel)
+                return;
+            switch (logLevel)
+            {
+                case LogLevel.ERROR:
+                    Log.Error(LOG_TAG, message);
+                    break;
+                case LogLevel.WARNING:
+                    Log.Warn(LOG_TAG, message);
+                    break;
+                case LogLevel.INFORMATION:
+                    Log.Info(LOG_TAG, message);
+                    break;
+                case LogLevel.DEBUG:
+                    // DEBUG is sent at Verbose priority, not Android's Debug priority.
+                    Log.WriteLine(LogPriority.Verbose, LOG_TAG, message);
+                    break;
+                default:
+                    // Only levels that pass the filter above can reach this throw.
+                    throw new NotSupportedException("Unknown log level.");
+            }
+        }
+
+        public void WriteError(Exception ex)
+        {
+            WriteLog($"error: {ex}", LogLevel.ERROR);
+        }
+    }
+}
