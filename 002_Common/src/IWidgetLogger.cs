@@ -16,6 +16,10 @@ namespace Common
         Error,
         Warning,
         Info,
-        Trace
+        Debug,
+        ERROR = Error,
+        WARNING = Warning,
+        INFORMATION = Info,
+        DEBUG = Debug
     }
 }

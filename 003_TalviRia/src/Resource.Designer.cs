@@ -1010,6 +1010,162 @@ namespace TalviRia {
 			// aapt resource value: 0x7f080054
 			public const int ws_switch_track_mtrl = 2131230804;
 			
+			// aapt resource value: 0x7f080055
+			public const int prognoza_1 = 2131230805;
+			
+			// aapt resource value: 0x7f080056
+			public const int prognoza_2 = 2131230806;
+			
+			// aapt resource value: 0x7f080057
+			public const int prognoza_3 = 2131230807;
+			
+			// aapt resource value: 0x7f080058
+			public const int prognoza_4 = 2131230808;
+			
+			// aapt resource value: 0x7f080059
+			public const int prognoza_5 = 2131230809;
+			
+			// aapt resource value: 0x7f08005a
+			public const int prognoza_6 = 2131230810;
+			
+			// aapt resource value: 0x7f08005b
+			public const int prognoza_7 = 2131230811;
+			
+			// aapt resource value: 0x7f08005c
+			public const int prognoza_8 = 2131230812;
+			
+			// aapt resource value: 0x7f08005d
+			public const int prognoza_9 = 2131230813;
+			
+			// aapt resource value: 0x7f08005e
+			public const int prognoza_10 = 2131230814;
+			
+			// aapt resource value: 0x7f08005f
+			public const int prognoza_11 = 2131230815;
+			
+			// aapt resource value: 0x7f080060
+			public const int prognoza_12 = 2131230816;
+			
+			// aapt resource value: 0x7f080061
+			public const int prognoza_13 = 2131230817;
+			
+			// aapt resource value: 0x7f080062
+			public const int prognoza_14 = 2131230818;
+			
+			// aapt resource value: 0x7f080063
+			public const int prognoza_15 = 2131230819;
+			
+			// aapt resource value: 0x7f080064
+			public const int prognoza_16 = 2131230820;
+			
+			// aapt resource value: 0x7f080065
+			public const int prognoza_17 = 2131230821;
+			
+			// aapt resource value: 0x7f080066
+			public const int prognoza_18 = 2131230822;
+			
+			// aapt resource value: 0x7f080067
+			public const int prognoza_19 = 2131230823;
+			
+			// aapt resource value: 0x7f080068
+			public const int prognoza_20 = 2131230824;
+			
+			// aapt resource value: 0x7f080069
+			public const int osmotreni_1 = 2131230825;
+			
+			// aapt resource value: 0x7f08006a
+			public const int osmotreni_2 = 2131230826;
+			
+			// aapt resource value: 0x7f08006b
+			public const int osmotreni_3 = 2131230827;
+			
+			// aapt resource value: 0x7f08006c
+			public const int osmotreni_4 = 2131230828;
+			
+			// aapt resource value: 0x7f08006d
+			public const int osmotreni_5 = 2131230829;
+			
+			// aapt resource value: 0x7f08006e
+			public const int osmotreni_ = 2131230830;
+			
+			// aapt resource value: 0x7f08006f
+			public const int osmotreni_6 = 2131230831;
+			
+			// aapt resource value: 0x7f080070
+			public const int osmotreni_7 = 2131230832;
+			
+			// aapt resource value: 0x7f080071
+			public const int osmotreni_8 = 2131230833;
+			
+			// aapt resource value: 0x7f080072
+			public const int osmotreni_9 = 2131230834;
+			
+			// aapt resource value: 0x7f080073
+			public const int osmotreni_10 = 2131230835;
+			
+			// aapt resource value: 0x7f080074
+			public const int osmotreni_11 = 2131230836;
+			
+			// aapt resource value: 0x7f080075
+			public const int osmotreni_12 = 2131230837;
+			
+			// aapt resource value: 0x7f080076
+			public const int osmotreni_13 = 2131230838;
+			
+			// aapt resource value: 0x7f080077
+			public const int osmotreni_14 = 2131230839;
+			
+			// aapt resource value: 0x7f080078
+			public const int osmotreni_15 = 2131230840;
+			
+			// aapt resource value: 0x7f080079
+			public const int osmotreni_16 = 2131230841;
+			
+			// aapt resource value: 0x7f08007a
+			public const int osmotreni_17 = 2131230842;
+			
+			// aapt resource value: 0x7f08007b
+			public const int osmotreni_18 = 2131230843;
+			
+			// aapt resource value: 0x7f08007c
+			public const int osmotreni_19 = 2131230844;
+			
+			// aapt resource value: 0x7f08007d
+			public const int osmotreni_20 = 2131230845;
+			
+			// aapt resource value: 0x7f08007e
+			public const int osmotreni_21 = 2131230846;
+			
+			// aapt resource value: 0x7f08007f
+			public const int osmotreni_22 = 2131230847;
+			
+			// aapt resource value: 0x7f080080
+			public const int osmotreni_23 = 2131230848;
+			
+			// aapt resource value: 0x7f080081
+			public const int osmotreni_24 = 2131230849;
+			
+			// aapt resource value: 0x7f080082
+			public const int osmotreni_25 = 2131230850;
+			
+			// aapt resource value: 0x7f080083
+			public const int osmotreni_26 = 2131230851;
+			
+			// aapt resource value: 0x7f080084
+			public const int osmotreni_27 = 2131230852;
+			
+			// aapt resource value: 0x7f080085
+			public const int osmotreni_29 = 2131230853;
+			
+			// aapt resource value: 0x7f080086
+			public const int osmotreni_30 = 2131230854;
+			
+			// aapt resource value: 0x7f080087
+			public const int osmotreni_31 = 2131230855;
+			
+			// aapt resource value: 0x7f080088
+			public const int osmotreni_32 = 2131230856;
+			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1562,6 +1718,108 @@ namespace TalviRia {
 			
 			// aapt resource value: 0x7f0900b4
 			public const int ws_navigation_drawer_view_pager = 2131361972;
+			
+			// aapt resource value: 0x7f0900b5
+			public const int WIDGET_TITLE = 2131296437;
+			
+			// aapt resource value: 0x7f0900b6
+			public const int WIDGET_DATE = 2131296438;
+			
+			// aapt resource value: 0x7f0900b7
+			public const int WIDGET_TIME = 2131296439;
+			
+			// aapt resource value: 0x7f0900b8
+			public const int REFRESH_KEY = 2131296440;
+			
+			// aapt resource value: 0x7f0900b9
+			public const int WIDGET_CURRIMG = 2131296441;
+			
+			// aapt resource value: 0x7f0900ba
+			public const int WIDGET_CURRTEMP = 2131296442;
+			
+			// aapt resource value: 0x7f0900bb
+			public const int WIDGET_AIRPRESSURE = 2131296443;
+			
+			// aapt resource value: 0x7f0900bc
+			public const int WIDGET_HUMIDITY = 2131296444;
+			
+			// aapt resource value: 0x7f0900bd
+			public const int WIDGET_WIND = 2131296445;
+			
+			// aapt resource value: 0x7f0900be
+			public const int FIRST_DAY_DESCRIPTION = 2131296446;
+			
+			// aapt resource value: 0x7f0900bf
+			public const int FIRST_DAY_IMG = 2131296447;
+			
+			// aapt resource value: 0x7f0900c0
+			public const int FIRST_DAY_MAX_TEMP = 2131296448;
+			
+			// aapt resource value: 0x7f0900c1
+			public const int FIRST_DAY_MIN_TEMP = 2131296449;
+			
+			// aapt resource value: 0x7f0900c2
+			public const int SECOND_DAY_DESCRIPTION = 2131296450;
+			
+			// aapt resource value: 0x7f0900c3
+			public const int SECOND_DAY_IMG = 2131296451;
+			
+			// aapt resource value: 0x7f0900c4
+			public const int SECOND_DAY_MAX_TEMP = 2131296452;
+			
+			// aapt resource value: 0x7f0900c5
+			public const int SECOND_DAY_MIN_TEMP = 2131296453;
+			
+			// aapt resource value: 0x7f0900c6
+			public const int THIRD_DAY_DESCRIPTION = 2131296454;
+			
+			// aapt resource value: 0x7f0900c7
+			public const int THIRD_DAY_IMG = 2131296455;
+			
+			// aapt resource value: 0x7f0900c8
+			public const int THIRD_DAY_MAX_TEMP = 2131296456;
+			
+			// aapt resource value: 0x7f0900c9
+			public const int THIRD_DAY_MIN_TEMP = 2131296457;
+			
+			// aapt resource value: 0x7f0900ca
+			public const int FOURTH_DAY_DESCRIPTION = 2131296458;
+			
+			// aapt resource value: 0x7f0900cb
+			public const int FOURTH_DAY_IMG = 2131296459;
+			
+			// aapt resource value: 0x7f0900cc
+			public const int FOURTH_DAY_MAX_TEMP = 2131296460;
+			
+			// aapt resource value: 0x7f0900cd
+			public const int FOURTH_DAY_MIN_TEMP = 2131296461;
+			
+			// aapt resource value: 0x7f0900ce
+			public const int FIFTH_DAY_DESCRIPTION = 2131296462;
+			
+			// aapt resource value: 0x7f0900cf
+			public const int FIFTH_DAY_IMG = 2131296463;
+			
+			// aapt resource value: 0x7f0900d0
+			public const int FIFTH_DAY_MAX_TEMP = 2131296464;
+			
+			// aapt resource value: 0x7f0900d1
+			public const int FIFTH_DAY_MIN_TEMP = 2131296465;
+			
+			// aapt resource value: 0x7f0900d2
+			public const int FORECAST_LINK_1 = 2131296466;
+			
+			// aapt resource value: 0x7f0900d3
+			public const int FORECAST_LINK_2 = 2131296467;
+			
+			// aapt resource value: 0x7f0900d4
+			public const int FORECAST_LINK_3 = 2131296468;
+			
+			// aapt resource value: 0x7f0900d5
+			public const int FORECAST_LINK_4 = 2131296469;
+			
+			// aapt resource value: 0x7f0900d6
+			public const int REFRESHTIME = 2131296470;
 			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

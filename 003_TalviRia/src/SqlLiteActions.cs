@@ -1,7 +1,4 @@
-using Android.Graphics;
 using Android.Net;
-using Android.Provider;
-using Android.Telecom;
 using Android.Widget;
 using System;
 using System.Linq;

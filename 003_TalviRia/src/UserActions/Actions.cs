@@ -1,7 +1,6 @@
 using Android.App;
 using Android.Appwidget;
 using Android.Content;
-using Android.Graphics;
 using static Android.Appwidget.AppWidgetManager;
 using Android.Widget;
 using Common;
