@@ -97,12 +97,13 @@ namespace TalviRia.UserActions
             // as the city switcher's "..." title, is shown only during the first step.
             updateViews = context.RefreshTalviRia();
             // Null means the refresh threw; the widget then gets a blank layout with only the
-            // refresh label, and that result is not pushed to the widget manager.
+            // refresh label.
             if (updateViews == null)
             {
                 Logger.WriteLog("Updating views unsuccessful.", LogLevel.Error);
                 updateViews = new RemoteViews(context.PackageName, Resource.Layout.widget_valroza);
                 updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, "ОСВЕЖИ");
+                manager.UpdateAppWidget(thisWidget, updateViews);
             }
             else
             {
