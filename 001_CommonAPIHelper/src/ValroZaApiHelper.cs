@@ -10,7 +10,7 @@ namespace Common.APIHelper
     /// </summary>
     public static class ValroZaApiHelper
     {
-        private const string valroZaUrl = "https://weather-proxy.example/valroza/getall";
+        private static string valroZaUrl => Environment.GetEnvironmentVariable("VALROZA_URL") ?? "https://weather-proxy.example/valroza/getall";
         private const String DEFAULT_CITY = "Београд";
         private static readonly IHttpClientHelper<Dictionary<String, ValroZaResult>> valroZaClientHelper = new HttpClientHelper<Dictionary<String, ValroZaResult>>();
 
