@@ -1,4 +1,4 @@
-// Stands in for the Android host: what the device keeps between the widget's calls.
+// Stands in for the Android API on the host's side: what the device keeps between the widget's calls.
 using Android.App;
 using Android.App.Job;
 using Android.Appwidget;
