@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Xml.Linq;
 using Android.App;
 using Android.App.Job;
@@ -25,11 +24,10 @@ foreach (JobInfo job in scheduler.AllPendingJobs)
         Console.WriteLine($"error: job {job.Id} did not finish");
 }
 
-FieldInfo[] ids = typeof(Resource.Id).GetFields();
+Dictionary<string, int> idOf = typeof(Resource.Id).GetFields().ToDictionary(field => field.Name, field => (int)field.GetValue(null)!);
 foreach (string tap in args)
 {
-    FieldInfo? id = ids.FirstOrDefault(field => field.Name == tap);
-    PendingIntent? click = id == null ? null : manager.GetShownViews(widget).GetValueOrDefault((int)id.GetValue(null)!)?.Click;
+    PendingIntent? click = idOf.TryGetValue(tap, out int id) ? manager.GetShownViews(widget).GetValueOrDefault(id)?.Click : null;
     Console.WriteLine(click == null ? $"error: {tap} cannot be tapped" : $"tap {tap}");
     click?.Send();
 }
@@ -44,11 +42,11 @@ var shown = manager.GetShownViews(widget);
 string NameOf(Type type, int value) => type.GetFields().FirstOrDefault(field => (int)field.GetValue(null)! == value)?.Name ?? value.ToString();
 foreach (string name in layout)
 {
-    ShownView? view = shown.GetValueOrDefault((int)ids.First(field => field.Name == name).GetValue(null)!);
+    ShownView? view = shown.GetValueOrDefault(idOf[name]);
     string?[] parts = { view?.Text, view?.ImageResource is int drawable ? $"[{NameOf(typeof(Resource.Drawable), drawable)}]" : null, view?.Click != null ? "(tap)" : null };
     Console.WriteLine($"{name,-22} {string.Join(" ", parts.Where(part => part != null))}".TrimEnd());
 }
-foreach (int id in shown.Keys.Where(id => !layout.Contains(NameOf(typeof(Resource.Id), id))))
+foreach (int id in shown.Keys.Except(layout.Select(name => idOf[name])))
     Console.WriteLine($"error: view {NameOf(typeof(Resource.Id), id)} is not in the layout");
 
 foreach (JobInfo job in scheduler.AllPendingJobs)
