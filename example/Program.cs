@@ -15,6 +15,7 @@ using Resource = TalviRia.Resource;
 var context = new Context("talviria.talviria");
 var manager = AppWidgetManager.GetInstance(context);
 var widget = new ComponentName(context, Java.Lang.Class.FromType(typeof(TalviRia.TalviRia)).Name);
+manager.BindAppWidgetIdIfAllowed(1, widget);
 new TalviRia.TalviRia().OnUpdate(context, manager, new[] { 1 });
 
 var scheduler = (JobScheduler)context.GetSystemService("jobscheduler")!;
@@ -27,7 +28,7 @@ foreach (JobInfo job in scheduler.AllPendingJobs)
 Dictionary<string, int> idOf = typeof(Resource.Id).GetFields().ToDictionary(field => field.Name, field => (int)field.GetValue(null)!);
 foreach (string tap in args)
 {
-    PendingIntent? click = idOf.TryGetValue(tap, out int id) ? manager.GetShownViews(widget).GetValueOrDefault(id)?.Click : null;
+    PendingIntent? click = idOf.TryGetValue(tap, out int id) ? manager.GetShownViews(1).GetValueOrDefault(id)?.Click : null;
     Console.WriteLine(click == null ? $"error: {tap} cannot be tapped" : $"tap {tap}");
     click?.Send();
 }
@@ -38,7 +39,7 @@ string[] layout = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "widget_
     .Where(id => id != null)
     .Select(id => id!.Replace("@+id/", ""))
     .ToArray();
-var shown = manager.GetShownViews(widget);
+var shown = manager.GetShownViews(1);
 string NameOf(Type type, int value) => type.GetFields().FirstOrDefault(field => (int)field.GetValue(null)! == value)?.Name ?? value.ToString();
 foreach (string name in layout)
 {

@@ -2,6 +2,7 @@
 // the launcher does with them.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
 using Android.Content;
 
@@ -26,8 +27,9 @@ namespace Android.Appwidget
     public record ShownView(string? Text = null, int? ImageResource = null, PendingIntent? Click = null);
 
     /// <summary>
-    /// The host's one widget manager. Views pushed with the layout a widget already shows are
-    /// applied onto it, as a launcher reapplies them; another layout starts afresh.
+    /// The host's one widget manager. It keeps, for each placed widget, the views that the
+    /// launcher shows whenever it reloads the widget: a full update replaces them, as Android
+    /// caches only the last full RemoteViews; a partial update applies its views onto them.
     /// </summary>
     public class AppWidgetManager
     {
@@ -35,28 +37,57 @@ namespace Android.Appwidget
 
         internal static AppWidgetManager Instance { get; set; } = new AppWidgetManager();
 
-        private readonly Dictionary<string, (int LayoutId, Dictionary<int, ShownView> Views)> widgets = new();
+        private readonly Dictionary<int, string> providers = new();
+        private readonly Dictionary<int, Dictionary<int, ShownView>> widgets = new();
 
         public static AppWidgetManager GetInstance(Context? context) => Instance;
 
+        /// <summary>
+        /// Places a widget of the provider under the id, as a launcher does before the provider's
+        /// first update.
+        /// </summary>
+        public bool BindAppWidgetIdIfAllowed(int appWidgetId, ComponentName provider)
+        {
+            lock (widgets)
+                providers[appWidgetId] = provider.ClassName;
+            return true;
+        }
+
+        public int[] GetAppWidgetIds(ComponentName provider)
+        {
+            lock (widgets)
+                return providers.Where(placed => placed.Value == provider.ClassName).Select(placed => placed.Key).ToArray();
+        }
+
         public void UpdateAppWidget(ComponentName provider, Android.Widget.RemoteViews views)
+        {
+            foreach (int appWidgetId in GetAppWidgetIds(provider))
+                Apply(appWidgetId, views, new Dictionary<int, ShownView>());
+        }
+
+        public void PartiallyUpdateAppWidget(int[] appWidgetIds, Android.Widget.RemoteViews views)
+        {
+            foreach (int appWidgetId in appWidgetIds)
+                Apply(appWidgetId, views, null);
+        }
+
+        private void Apply(int appWidgetId, Android.Widget.RemoteViews views, Dictionary<int, ShownView>? fresh)
         {
             lock (widgets)
             {
-                if (!widgets.TryGetValue(provider.ClassName, out var shown) || shown.LayoutId != views.LayoutId)
-                    widgets[provider.ClassName] = shown = (views.LayoutId, new Dictionary<int, ShownView>());
+                Dictionary<int, ShownView> shown = widgets[appWidgetId] = fresh ?? widgets.GetValueOrDefault(appWidgetId) ?? new Dictionary<int, ShownView>();
                 foreach (var (viewId, apply) in views.Actions)
-                    shown.Views[viewId] = apply(shown.Views.GetValueOrDefault(viewId) ?? new ShownView());
+                    shown[viewId] = apply(shown.GetValueOrDefault(viewId) ?? new ShownView());
             }
         }
 
         /// <summary>
-        /// What the provider's widget shows now, by view id; empty before it is placed.
+        /// What the placed widget shows now, by view id; empty before its first update.
         /// </summary>
-        public Dictionary<int, ShownView> GetShownViews(ComponentName provider)
+        public Dictionary<int, ShownView> GetShownViews(int appWidgetId)
         {
             lock (widgets)
-                return widgets.TryGetValue(provider.ClassName, out var shown) ? new Dictionary<int, ShownView>(shown.Views) : new Dictionary<int, ShownView>();
+                return new Dictionary<int, ShownView>(widgets.GetValueOrDefault(appWidgetId) ?? new Dictionary<int, ShownView>());
         }
     }
 }

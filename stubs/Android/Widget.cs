@@ -16,11 +16,9 @@ namespace Android.Widget
         public RemoteViews(string packageName, int layoutId)
         {
             Package = packageName;
-            LayoutId = layoutId;
         }
 
         public string Package { get; }
-        public int LayoutId { get; }
 
         public void SetTextViewText(int viewId, string text) => Actions.Add((viewId, view => view with { Text = text }));
 

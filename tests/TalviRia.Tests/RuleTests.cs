@@ -74,6 +74,7 @@ namespace TalviRia.Tests
             string log = Logged(() => Tap(REFRESH_KEY));
 
             Assert.Equal("ОСВЕЖИ", Text(REFRESH_KEY));
+            Assert.NotNull(View(REFRESH_KEY).Click);
             Assert.Contains("E/valroza: Updating views unsuccessful.", log);
         }
 

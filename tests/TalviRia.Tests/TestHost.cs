@@ -61,10 +61,11 @@ namespace TalviRia.Tests
             Environment.SetEnvironmentVariable("VALROZA_URL", url);
             SqlLiteHelper.GetCurrCity();
             SqlLiteHelper.SetCurrCity("bg");
+            AppWidgetManager.GetInstance(Context).BindAppWidgetIdIfAllowed(1, Widget);
             new TalviRia().OnUpdate(Context, AppWidgetManager.GetInstance(Context), new[] { 1 });
         }
 
-        public static Dictionary<int, ShownView> Shown() => AppWidgetManager.GetInstance(Context).GetShownViews(Widget);
+        public static Dictionary<int, ShownView> Shown() => AppWidgetManager.GetInstance(Context).GetShownViews(1);
 
         public static ShownView View(int id) => Shown().GetValueOrDefault(id) ?? new ShownView();
 

@@ -53,6 +53,7 @@ namespace TalviRia.Tests
             Assert.Equal(Resource.Drawable.osmotreni_5, View(WIDGET_CURRIMG).ImageResource);
             Assert.Equal("14.12.2026. 12:00", Text(REFRESHTIME));
             Assert.Equal("ОСВЕЖИ", Text(REFRESH_KEY));
+            Assert.All(new[] { REFRESH_KEY, WIDGET_TITLE }, tap => Assert.NotNull(View(tap).Click));
             Assert.Contains((12001, 900000L), Scheduler.AllPendingJobs.Select(job => (job.Id, job.MinLatencyMillis)));
         }
 
@@ -60,6 +61,7 @@ namespace TalviRia.Tests
         public void ClockJobSetsOnlyTheTimeAndSchedulesTheNext()
         {
             Place(DataUrl);
+            Scheduler.RunNow(12001);
             var before = Shown();
 
             Assert.True(Scheduler.RunNow(11001));
@@ -67,6 +69,7 @@ namespace TalviRia.Tests
             var after = Shown();
             Assert.Contains(after[WIDGET_TIME].Text, RecentTimes());
             after.Remove(WIDGET_TIME);
+            before.Remove(WIDGET_TIME);
             Assert.Equal(before, after);
             Assert.Contains((11001, 60000L), Scheduler.AllPendingJobs.Select(job => (job.Id, job.MinLatencyMillis)));
         }

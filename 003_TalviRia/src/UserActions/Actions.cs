@@ -88,7 +88,7 @@ namespace TalviRia.UserActions
             ComponentName thisWidget = new ComponentName(context, Java.Lang.Class.FromType(typeof(TalviRia)).Name);
 
             updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, ".");
-            manager.UpdateAppWidget(thisWidget, updateViews);
+            manager.PartiallyUpdateAppWidget(manager.GetAppWidgetIds(thisWidget), updateViews);
             // Short pause so each intermediate label is actually pushed and seen before the next
             // update replaces it.
             Thread.Sleep(100);
@@ -96,14 +96,14 @@ namespace TalviRia.UserActions
             // The passed-in views are replaced here; anything set on them before this call, such
             // as the city switcher's "..." title, is shown only during the first step.
             updateViews = context.RefreshTalviRia();
-            // Null means the refresh threw; the widget then gets a blank layout with only the
-            // refresh label.
+            // Null means the refresh threw; the widget then keeps what it shows and gets only the
+            // refresh label back.
             if (updateViews == null)
             {
                 Logger.WriteLog("Updating views unsuccessful.", LogLevel.Error);
                 updateViews = new RemoteViews(context.PackageName, Resource.Layout.widget_valroza);
                 updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, "ОСВЕЖИ");
-                manager.UpdateAppWidget(thisWidget, updateViews);
+                manager.PartiallyUpdateAppWidget(manager.GetAppWidgetIds(thisWidget), updateViews);
             }
             else
             {
@@ -131,6 +131,10 @@ namespace TalviRia.UserActions
             {
                 Logger.WriteLog("Started refreshing widget.", LogLevel.Debug);
                 RemoteViews updateViews = new RemoteViews(context.PackageName, Resource.Layout.widget_valroza);
+                // The widget keeps only the last full views pushed, so the two taps that OnUpdate
+                // wires are wired again here; else they would be lost after a refresh.
+                updateViews.SetOnClickPendingIntent(Resource.Id.REFRESH_KEY, PendingIntent.GetBroadcast(context, 5001, new Intent(context, typeof(SimpleRefreshReceiver)), PendingIntentFlags.Immutable | PendingIntentFlags.UpdateCurrent));
+                updateViews.SetOnClickPendingIntent(Resource.Id.WIDGET_TITLE, PendingIntent.GetBroadcast(context, 5002, new Intent(context, typeof(CitySwitchReceiver)), PendingIntentFlags.Immutable | PendingIntentFlags.UpdateCurrent));
                 ValroZaData valroZaData = null;
                 Logger.WriteLog("Started retrieving data from internet.", LogLevel.Debug);
 
