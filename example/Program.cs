@@ -32,6 +32,8 @@ foreach (string tap in args)
     Console.WriteLine(click == null ? $"error: {tap} cannot be tapped" : $"tap {tap}");
     click?.Send();
 }
+if (!Android.Host.WaitForBroadcasts())
+    Console.WriteLine("error: the last tap did not finish");
 
 XNamespace android = "http://schemas.android.com/apk/res/android";
 string[] layout = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "widget_valroza.xml")).Descendants()

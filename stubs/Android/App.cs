@@ -43,15 +43,23 @@ namespace Android.App
         public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(context, requestCode, intent, false);
 
         /// <summary>
-        /// What the host does on a tap: a broadcast creates its receiver and calls OnReceive; a
-        /// view activity opens its URL.
+        /// The broadcast last delivered, while its receiver keeps it going with GoAsync.
+        /// </summary>
+        internal static BroadcastReceiver.PendingResult? InFlight { get; set; }
+
+        /// <summary>
+        /// What the host does on a tap: a broadcast waits for the one before it to finish, creates
+        /// its receiver and calls OnReceive on the caller's thread, the host's main thread; a view
+        /// activity opens its URL.
         /// </summary>
         public void Send()
         {
             if (broadcast)
             {
+                Host.WaitForBroadcasts();
                 var receiver = (BroadcastReceiver)Activator.CreateInstance(Intent.Component!, true)!;
                 receiver.OnReceive(context, Intent);
+                InFlight = receiver.Async;
             }
             else if (Intent.Action == Intent.ActionView)
             {

@@ -1,6 +1,7 @@
 // Stands in for the Android API (Android.Content): only the members the widget calls, doing what
 // the host does with them.
 using System;
+using System.Threading;
 using Android.App.Job;
 
 namespace Android.Content
@@ -48,6 +49,20 @@ namespace Android.Content
     public abstract class BroadcastReceiver
     {
         public abstract void OnReceive(Context? context, Intent? intent);
+
+        /// <summary>
+        /// Keeps the broadcast going after OnReceive returns, until its result is finished.
+        /// </summary>
+        public PendingResult GoAsync() => Async = new PendingResult();
+
+        internal PendingResult? Async { get; private set; }
+
+        public class PendingResult
+        {
+            internal ManualResetEventSlim Finished { get; } = new ManualResetEventSlim();
+
+            public void Finish() => Finished.Set();
+        }
     }
 
     public class ComponentName

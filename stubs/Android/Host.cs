@@ -17,5 +17,11 @@ namespace Android
             lock (PendingIntent.OpenedUrls)
                 PendingIntent.OpenedUrls.Clear();
         }
+
+        /// <summary>
+        /// Waits until the broadcast that a receiver kept going with GoAsync has finished; false
+        /// when it did not finish in time.
+        /// </summary>
+        public static bool WaitForBroadcasts(int timeoutMs = 30000) => PendingIntent.InFlight?.Finished.Wait(timeoutMs) ?? true;
     }
 }

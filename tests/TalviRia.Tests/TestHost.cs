@@ -71,7 +71,11 @@ namespace TalviRia.Tests
 
         public static string? Text(int id) => View(id).Text;
 
-        public static void Tap(int id) => View(id).Click!.Send();
+        public static void Tap(int id)
+        {
+            View(id).Click!.Send();
+            Android.Host.WaitForBroadcasts();
+        }
 
         /// <summary>The clock now and a minute ago, as HH:mm, for a time set just before.</summary>
         public static string[] RecentTimes() => new[] { DateTime.Now.ToString("HH:mm"), DateTime.Now.AddMinutes(-1).ToString("HH:mm") };

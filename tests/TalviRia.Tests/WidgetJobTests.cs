@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using Android.App;
 using Common;
 using SQLite;
@@ -84,6 +88,34 @@ namespace TalviRia.Tests
             Assert.Equal("Београд", Text(WIDGET_TITLE));
             Assert.Equal("Ветар: 4м/с СИ", Text(WIDGET_WIND));
             Assert.Equal("ОСВЕЖИ", Text(REFRESH_KEY));
+        }
+
+        [Fact]
+        public void TapsReturnWhileTheRefreshWaitsOnASlowNetwork()
+        {
+            var slowProxy = new TcpListener(IPAddress.Loopback, 0);
+            slowProxy.Start();
+            Place($"http://127.0.0.1:{((IPEndPoint)slowProxy.LocalEndpoint).Port}/valroza/getall");
+
+            foreach (int tap in new[] { REFRESH_KEY, WIDGET_TITLE })
+            {
+                Task sent = Task.Run(View(tap).Click!.Send);
+                Task<Socket> accepted = slowProxy.AcceptSocketAsync();
+                Assert.True(accepted.Wait(10000));
+                using (Socket request = accepted.Result)
+                {
+                    // The request has come and gets no answer: the tap is back and the widget
+                    // shows the progress label with both taps still set.
+                    request.Receive(new byte[4096]);
+                    Assert.True(sent.Wait(5000));
+                    Assert.Equal(".", Text(REFRESH_KEY));
+                    Assert.All(new[] { REFRESH_KEY, WIDGET_TITLE }, id => Assert.NotNull(View(id).Click));
+                    request.Send(Encoding.ASCII.GetBytes("HTTP/1.1 503 Service Unavailable\r\nConnection: close\r\nContent-Length: 0\r\n\r\n"));
+                }
+                Assert.True(Android.Host.WaitForBroadcasts());
+                Assert.Equal("ОСВЕЖИ", Text(REFRESH_KEY));
+            }
+            slowProxy.Stop();
         }
 
         [Fact]

@@ -379,21 +379,31 @@ namespace TalviRia.UserActions
         /// </summary>
         public override void OnReceive(Context? context, Intent? intent) //user tapped
         {
-            try
+            // OnReceive runs on the main thread and UpdateViews blocks on network and sleeps, so
+            // the work goes to a background task; GoAsync keeps the broadcast alive until Finish.
+            PendingResult pendingResult = GoAsync();
+            Task.Run(() =>
             {
-                Logger.WriteLog("Started switching cities.", LogLevel.Debug);
-                RemoteViews updateViews = new RemoteViews(context.PackageName, Resource.Layout.widget_valroza);
-                // The new city is stored before the refresh so the fetch inside UpdateViews reads
-                // it.
-                SqlLiteHelper.SetCurrCity(GetNextCity(SqlLiteHelper.GetCurrCity()));
-                updateViews.SetTextViewText(Resource.Id.WIDGET_TITLE, "...");
-                context.UpdateViews(updateViews);
-                Logger.WriteLog("Finished switching cities.", LogLevel.Debug);
-            }
-            catch (Exception ex)
-            {
-                Logger.WriteError(ex);
-            }
+                try
+                {
+                    Logger.WriteLog("Started switching cities.", LogLevel.Debug);
+                    RemoteViews updateViews = new RemoteViews(context.PackageName, Resource.Layout.widget_valroza);
+                    // The new city is stored before the refresh so the fetch inside UpdateViews reads
+                    // it.
+                    SqlLiteHelper.SetCurrCity(GetNextCity(SqlLiteHelper.GetCurrCity()));
+                    updateViews.SetTextViewText(Resource.Id.WIDGET_TITLE, "...");
+                    context.UpdateViews(updateViews);
+                    Logger.WriteLog("Finished switching cities.", LogLevel.Debug);
+                }
+                catch (Exception ex)
+                {
+                    Logger.WriteError(ex);
+                }
+                finally
+                {
+                    pendingResult.Finish();
+                }
+            });
         }
 
         private static readonly List<string> cityCodes = new List<string>() { "bg", "ns", "ni", "kg", "zla", "pr" };
@@ -414,17 +424,26 @@ namespace TalviRia.UserActions
 
         public override void OnReceive(Context? context, Intent? intent) //user tapped
         {
-            try
+            // As in CitySwitchReceiver, the blocking refresh runs off the main thread.
+            PendingResult pendingResult = GoAsync();
+            Task.Run(() =>
             {
-                Logger.WriteLog("Started refreshing.", LogLevel.Debug);
-                RemoteViews updateViews = new RemoteViews(context.PackageName, Resource.Layout.widget_valroza);
-                context.UpdateViews(updateViews);
-                Logger.WriteLog("Finished refreshing.", LogLevel.Debug);
-            }
-            catch (Exception ex)
-            {
-                Logger.WriteError(ex);
-            }
+                try
+                {
+                    Logger.WriteLog("Started refreshing.", LogLevel.Debug);
+                    RemoteViews updateViews = new RemoteViews(context.PackageName, Resource.Layout.widget_valroza);
+                    context.UpdateViews(updateViews);
+                    Logger.WriteLog("Finished refreshing.", LogLevel.Debug);
+                }
+                catch (Exception ex)
+                {
+                    Logger.WriteError(ex);
+                }
+                finally
+                {
+                    pendingResult.Finish();
+                }
+            });
         }
     }
 }
