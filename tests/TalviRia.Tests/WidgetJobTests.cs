@@ -91,7 +91,7 @@ namespace TalviRia.Tests
         }
 
         [Fact]
-        public void TapsReturnWhileTheRefreshWaitsOnASlowNetwork()
+        public async Task TapsReturnWhileTheRefreshWaitsOnASlowNetwork()
         {
             var slowProxy = new TcpListener(IPAddress.Loopback, 0);
             slowProxy.Start();
@@ -100,14 +100,12 @@ namespace TalviRia.Tests
             foreach (int tap in new[] { REFRESH_KEY, WIDGET_TITLE })
             {
                 Task sent = Task.Run(View(tap).Click!.Send);
-                Task<Socket> accepted = slowProxy.AcceptSocketAsync();
-                Assert.True(accepted.Wait(10000));
-                using (Socket request = accepted.Result)
+                using (Socket request = await slowProxy.AcceptSocketAsync().WaitAsync(TimeSpan.FromSeconds(10)))
                 {
                     // The request has come and gets no answer: the tap is back and the widget
                     // shows the progress label with both taps still set.
                     request.Receive(new byte[4096]);
-                    Assert.True(sent.Wait(5000));
+                    await sent.WaitAsync(TimeSpan.FromSeconds(5));
                     Assert.Equal(".", Text(REFRESH_KEY));
                     Assert.All(new[] { REFRESH_KEY, WIDGET_TITLE }, id => Assert.NotNull(View(id).Click));
                     request.Send(Encoding.ASCII.GetBytes("HTTP/1.1 503 Service Unavailable\r\nConnection: close\r\nContent-Length: 0\r\n\r\n"));
