@@ -48,5 +48,16 @@ namespace TalviRia
             AppWidgetManager widgetManager = AppWidgetManager.GetInstance(context);
             widgetManager.UpdateAppWidget(talviRia, remoteViews);
         }
+
+        /// <summary>
+        /// Applies the views onto what every placed instance of the widget keeps, leaving the
+        /// views that they do not set as they were.
+        /// </summary>
+        public static void PartiallyUpdateTalviRia(this Context context, RemoteViews remoteViews)
+        {
+            ComponentName talviRia = new ComponentName(context, Class.FromType(typeof(TalviRia)).Name);
+            AppWidgetManager widgetManager = AppWidgetManager.GetInstance(context);
+            widgetManager.PartiallyUpdateAppWidget(widgetManager.GetAppWidgetIds(talviRia), remoteViews);
+        }
     }
 }

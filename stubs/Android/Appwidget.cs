@@ -62,20 +62,22 @@ namespace Android.Appwidget
         public void UpdateAppWidget(ComponentName provider, Android.Widget.RemoteViews views)
         {
             foreach (int appWidgetId in GetAppWidgetIds(provider))
-                Apply(appWidgetId, views, new Dictionary<int, ShownView>());
+                Apply(appWidgetId, views, true);
         }
 
         public void PartiallyUpdateAppWidget(int[] appWidgetIds, Android.Widget.RemoteViews views)
         {
             foreach (int appWidgetId in appWidgetIds)
-                Apply(appWidgetId, views, null);
+                Apply(appWidgetId, views, false);
         }
 
-        private void Apply(int appWidgetId, Android.Widget.RemoteViews views, Dictionary<int, ShownView>? fresh)
+        private void Apply(int appWidgetId, Android.Widget.RemoteViews views, bool full)
         {
             lock (widgets)
             {
-                Dictionary<int, ShownView> shown = widgets[appWidgetId] = fresh ?? widgets.GetValueOrDefault(appWidgetId) ?? new Dictionary<int, ShownView>();
+                if (full || !widgets.ContainsKey(appWidgetId))
+                    widgets[appWidgetId] = new Dictionary<int, ShownView>();
+                Dictionary<int, ShownView> shown = widgets[appWidgetId];
                 foreach (var (viewId, apply) in views.Actions)
                     shown[viewId] = apply(shown.GetValueOrDefault(viewId) ?? new ShownView());
             }

@@ -1,6 +1,5 @@
 using Android.App;
 using Android.App.Job;
-using Android.Appwidget;
 using Android.Content;
 using Android.Widget;
 
@@ -96,8 +95,7 @@ namespace TalviRia.RefreshServices
                         // views as they were. The time uses the device clock in 24-hour format,
                         // e.g. "07:05".
                         updateViews.SetTextViewText(Resource.Id.WIDGET_TIME, DateTime.Now.ToString("HH:mm"));
-                        AppWidgetManager manager = AppWidgetManager.GetInstance(this);
-                        manager.PartiallyUpdateAppWidget(manager.GetAppWidgetIds(new ComponentName(this, Java.Lang.Class.FromType(typeof(TalviRia)).Name)), updateViews);
+                        this.PartiallyUpdateTalviRia(updateViews);
 
                         Logger.WriteLog("Scheduling next time refresh job.", LogLevel.Debug);
                         // Reschedules the one-minute clock chain; an exception before this line
