@@ -46,8 +46,8 @@ namespace TalviRia
                 // Starts both self-rescheduling chains: the clock every 60000 ms (one minute) and
                 // the weather data every 900000 ms (15 minutes). Each job schedules its own next
                 // run.
-                context.ScheduleJob<TimeRefreshService>(TimeRefreshService.TIME_REFRESH_JOB_ID, 60000, false);
-                context.ScheduleJob<ValroZaRefreshService>(ValroZaRefreshService.VALROZA_REFRESH_JOB_ID, 900000, false);
+                context.ScheduleJob<TimeRefreshService>(TimeRefreshService.TIME_REFRESH_JOB_ID, Consts.TIME_REFRESH_SCHEDULE_MS, false);
+                context.ScheduleJob<ValroZaRefreshService>(ValroZaRefreshService.VALROZA_REFRESH_JOB_ID, Consts.VALROZA_REFRESH_SCHEDULE_MS, false);
                 Logger.WriteLog("OnUpdate finished", LogLevel.Debug);
             }
             catch (Exception ex)

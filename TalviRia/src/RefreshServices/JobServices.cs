@@ -39,7 +39,7 @@ namespace TalviRia.RefreshServices
                         // The next run is scheduled before JobFinished, keeping the 15-minute
                         // chain alive. If UpdateViews throws first, the catch skips both calls and
                         // the chain stops until the next OnUpdate.
-                        this.ScheduleJob<ValroZaRefreshService>(VALROZA_REFRESH_JOB_ID, 900000, false);
+                        this.ScheduleJob<ValroZaRefreshService>(VALROZA_REFRESH_JOB_ID, Consts.VALROZA_REFRESH_SCHEDULE_MS, false);
                         Logger.WriteLog("Next valroza refresh job scheduled.", LogLevel.Debug);
 
                         JobFinished(jobParams, false);
@@ -94,13 +94,13 @@ namespace TalviRia.RefreshServices
                         // Only the time view is set here; the partial update leaves the weather
                         // views as they were. The time uses the device clock in 24-hour format,
                         // e.g. "07:05".
-                        updateViews.SetTextViewText(Resource.Id.WIDGET_TIME, DateTime.Now.ToString("HH:mm"));
+                        updateViews.SetTextViewText(Resource.Id.WIDGET_TIME, DateTime.Now.ToString(Consts.TIME_FORMAT));
                         this.PartiallyUpdateTalviRia(updateViews);
 
                         Logger.WriteLog("Scheduling next time refresh job.", LogLevel.Debug);
                         // Reschedules the one-minute clock chain; an exception before this line
                         // ends the chain until OnUpdate restarts it.
-                        this.ScheduleJob<TimeRefreshService>(TIME_REFRESH_JOB_ID, 60000, false);
+                        this.ScheduleJob<TimeRefreshService>(TIME_REFRESH_JOB_ID, Consts.TIME_REFRESH_SCHEDULE_MS, false);
                         Logger.WriteLog("Next time refresh job scheduled.", LogLevel.Debug);
 
                         JobFinished(jobParams, false);

@@ -87,7 +87,7 @@ namespace TalviRia.UserActions
             AppWidgetManager manager = GetInstance(context);
             ComponentName thisWidget = new ComponentName(context, Java.Lang.Class.FromType(typeof(TalviRia)).Name);
 
-            updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, ".");
+            updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, Consts.REFRESHING_CAPTION_1);
             manager.PartiallyUpdateAppWidget(manager.GetAppWidgetIds(thisWidget), updateViews);
             // Short pause so each intermediate label is actually pushed and seen before the next
             // update replaces it.
@@ -102,20 +102,20 @@ namespace TalviRia.UserActions
             {
                 Logger.WriteLog("Updating views unsuccessful.", LogLevel.Error);
                 updateViews = new RemoteViews(context.PackageName, Resource.Layout.widget_valroza);
-                updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, "ОСВЕЖИ");
+                updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, Consts.REFRESH_CAPTION);
                 manager.PartiallyUpdateAppWidget(manager.GetAppWidgetIds(thisWidget), updateViews);
             }
             else
             {
-                updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, "..");
+                updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, Consts.REFRESHING_CAPTION_2);
                 manager.UpdateAppWidget(thisWidget, updateViews);
                 Thread.Sleep(100);
 
-                updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, "...");
+                updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, Consts.REFRESHING_CAPTION_3);
                 manager.UpdateAppWidget(thisWidget, updateViews);
                 Thread.Sleep(100);
 
-                updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, "ОСВЕЖИ");
+                updateViews.SetTextViewText(Resource.Id.REFRESH_KEY, Consts.REFRESH_CAPTION);
                 manager.UpdateAppWidget(thisWidget, updateViews);
                 Logger.WriteLog("Updating views finished.", LogLevel.Debug);
             }
