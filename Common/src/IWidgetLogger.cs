@@ -16,10 +16,6 @@ namespace Common
         Error,
         Warning,
         Info,
-        Debug,
-        ERROR = Error,
-        WARNING = Warning,
-        INFORMATION = Info,
-        DEBUG = Debug
+        Debug
     }
 }

@@ -18,14 +18,14 @@ namespace TalviRia
 
         public static void ScheduleJob<T>(this Context context, int jobId, long msTimeout, bool periodic = false) where T : JobService
         {
-            WidgetLogger.Logger.WriteLog("Scheduling job...", LogLevel.DEBUG);
+            WidgetLogger.Logger.WriteLog("Scheduling job...", LogLevel.Debug);
             var builder = CreateJobBuilderUsingJobId<T>(context, jobId);
-            WidgetLogger.Logger.WriteLog("Job builder created.", LogLevel.DEBUG);
+            WidgetLogger.Logger.WriteLog("Job builder created.", LogLevel.Debug);
             // With periodic set, msTimeout is the repeat interval; otherwise it is the delay
             // before a single run. Android raises periodic intervals below its own minimum.
             builder = periodic ? builder.SetPeriodic(msTimeout) : builder.SetMinimumLatency(msTimeout);
             JobInfo jobInfo = builder.Build();
-            WidgetLogger.Logger.WriteLog("Job info created.", LogLevel.DEBUG);
+            WidgetLogger.Logger.WriteLog("Job info created.", LogLevel.Debug);
             JobScheduler jobScheduler = (JobScheduler)context.GetSystemService("jobscheduler");
             // Scheduling again with the same jobId replaces the pending job with that id. A failed
             // result is only logged as a warning and never thrown, so callers cannot tell that it
@@ -33,11 +33,11 @@ namespace TalviRia
             int result = jobScheduler.Schedule(jobInfo);
             if(result == JobScheduler.ResultSuccess)
             {
-                WidgetLogger.Logger.WriteLog($"Job (id = {jobId}) scheduled successfully{(periodic ? " periodically" : string.Empty)}.", LogLevel.DEBUG);
+                WidgetLogger.Logger.WriteLog($"Job (id = {jobId}) scheduled successfully{(periodic ? " periodically" : string.Empty)}.", LogLevel.Debug);
             }
             else
             {
-                WidgetLogger.Logger.WriteLog($"Job (id = {jobId}) was not scheduled.", LogLevel.WARNING);
+                WidgetLogger.Logger.WriteLog($"Job (id = {jobId}) was not scheduled.", LogLevel.Warning);
             }
         }
         public static void UpdateTalviRia(this Context context, RemoteViews remoteViews)

@@ -14,11 +14,11 @@ namespace TalviRia
             get
             {
                 // The lock means concurrent first callers create only one logger. Until then the
-                // default shows WARNING and more severe messages only.
+                // default shows Warning and more severe messages only.
                 lock (lockObject)
                 {
                     if (logger == null)
-                        logger = new AndroidLogger(LogLevel.WARNING);
+                        logger = new AndroidLogger(LogLevel.Warning);
                     return logger;
                 }
             }
@@ -39,22 +39,22 @@ namespace TalviRia
         public void WriteLog(string message, LogLevel logLevel)
         {
             // A message is written only when its level does not come after the minimum in enum
-            // order. With WARNING as the minimum, DEBUG calls are dropped here.
+            // order. With Warning as the minimum, Debug calls are dropped here.
             if (minimumlogLevel < logLevel)
                 return;
             switch (logLevel)
             {
-                case LogLevel.ERROR:
+                case LogLevel.Error:
                     Log.Error(LOG_TAG, message);
                     break;
-                case LogLevel.WARNING:
+                case LogLevel.Warning:
                     Log.Warn(LOG_TAG, message);
                     break;
-                case LogLevel.INFORMATION:
+                case LogLevel.Info:
                     Log.Info(LOG_TAG, message);
                     break;
-                case LogLevel.DEBUG:
-                    // DEBUG is sent at Verbose priority, not Android's Debug priority.
+                case LogLevel.Debug:
+                    // Debug is sent at Verbose priority, not Android's Debug priority.
                     Log.WriteLine(LogPriority.Verbose, LOG_TAG, message);
                     break;
                 default:
@@ -65,7 +65,7 @@ namespace TalviRia
 
         public void WriteError(Exception ex)
         {
-            WriteLog($"error: {ex}", LogLevel.ERROR);
+            WriteLog($"error: {ex}", LogLevel.Error);
         }
     }
 }
