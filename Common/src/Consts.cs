@@ -2,7 +2,7 @@ namespace Common
 {
     public static class Consts
     {
-        #region Time and VXVY
+        #region Time and date
 
         /// <summary>
         /// One minute, for refreshing the clock display.

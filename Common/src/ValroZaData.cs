@@ -146,8 +146,7 @@ namespace Common
             this.Time = DateTime.Now.ToString(Consts.TIME_FORMAT);
 
             CultureInfo culture = new CultureInfo(Consts.DEFAULT_CULTURE);
-            string DateAndDay_ = DateTime.Now.ToString(Consts.DEFAULT_DATE_FORMAT, culture);
-            this.DateAndDay = ConvertHelper.ConvertDateAndDayToCyr(DateAndDay_);
+            this.DateAndDay = ConvertHelper.ConvertDateAndDayToCyr(DateTime.Now.ToString(Consts.DEFAULT_DATE_FORMAT, culture));
         }
 
         /// <summary>

@@ -9,10 +9,10 @@ namespace Common
         public ValroZaData? ValroZaData { get; set; }
         public bool InternetAvailable { get; set; }
 
-        public ValroZaResult(ValroZaData? valroZaData, bool internetAvaialable)
+        public ValroZaResult(ValroZaData? valroZaData, bool internetAvailable)
         {
             ValroZaData = valroZaData;
-            InternetAvailable = internetAvaialable;
+            InternetAvailable = internetAvailable;
         }
     }
 }

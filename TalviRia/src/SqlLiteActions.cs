@@ -58,9 +58,9 @@ namespace TalviRia
         {
             try
             {
-                var gridLayoutInfo = Conn.Table<CurrentCity>().FirstOrDefault();
+                var currentCity = Conn.Table<CurrentCity>().FirstOrDefault();
                 // With no stored row, or on any database error, the default city "bg" is used.
-                return gridLayoutInfo?.CityCode ?? defaultCity;
+                return currentCity?.CityCode ?? defaultCity;
             }
             catch (Exception)
             {
@@ -71,11 +71,11 @@ namespace TalviRia
 
         public static void SetCurrCity(string city)
         {
-            var layout = new CurrentCity { Id = 1, CityCode = city };
+            var currentCity = new CurrentCity { Id = 1, CityCode = city };
             // Writes through the field, not the Conn property, so it relies on GetCurrCity having
             // opened the connection first, as the city switcher does. InsertOrReplace with Id 1
             // overwrites the single row.
-            conn.InsertOrReplace(layout);
+            conn.InsertOrReplace(currentCity);
         }
     }
 }

@@ -29,18 +29,18 @@ namespace TalviRia
     {
         private const string LOG_TAG = "valroza";
 
-        private readonly LogLevel minimumlogLevel;
+        private readonly LogLevel minimumLogLevel;
 
-        public AndroidLogger(LogLevel minimumlogLevel)
+        public AndroidLogger(LogLevel minimumLogLevel)
         {
-            this.minimumlogLevel = minimumlogLevel;
+            this.minimumLogLevel = minimumLogLevel;
         }
 
         public void WriteLog(string message, LogLevel logLevel)
         {
             // A message is written only when its level does not come after the minimum in enum
             // order. With Warning as the minimum, Debug calls are dropped here.
-            if (minimumlogLevel < logLevel)
+            if (minimumLogLevel < logLevel)
                 return;
             switch (logLevel)
             {

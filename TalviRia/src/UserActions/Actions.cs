@@ -135,7 +135,6 @@ namespace TalviRia.UserActions
                 // wires are wired again here; else they would be lost after a refresh.
                 updateViews.SetOnClickPendingIntent(Resource.Id.REFRESH_KEY, PendingIntent.GetBroadcast(context, 5001, new Intent(context, typeof(SimpleRefreshReceiver)), PendingIntentFlags.Immutable | PendingIntentFlags.UpdateCurrent));
                 updateViews.SetOnClickPendingIntent(Resource.Id.WIDGET_TITLE, PendingIntent.GetBroadcast(context, 5002, new Intent(context, typeof(CitySwitchReceiver)), PendingIntentFlags.Immutable | PendingIntentFlags.UpdateCurrent));
-                ValroZaData valroZaData = null;
                 Logger.WriteLog("Started retrieving data from internet.", LogLevel.Debug);
 
                 ValroZaResult res = null;
@@ -149,15 +148,14 @@ namespace TalviRia.UserActions
                 // The result is dereferenced without a null check; a null result throws here and
                 // ends in the null return below.
                 res.ValroZaData.ResetDateAndTime();
-                valroZaData = res.ValroZaData;
-                bool ret = res.InternetAvailable;
+                ValroZaData valroZaData = res.ValroZaData;
                 // Title, date and time are set even when the internet fetch failed, so the widget
                 // still shows the city and clock offline.
                 updateViews.SetTextViewText(Resource.Id.WIDGET_TITLE, valroZaData.City);
                 updateViews.SetTextViewText(Resource.Id.WIDGET_DATE, valroZaData.DateAndDay);
                 updateViews.SetTextViewText(Resource.Id.WIDGET_TIME, valroZaData.Time);
 
-                if (ret)
+                if (res.InternetAvailable)
                 {
                     Logger.WriteLog("Data retrieved from internet successfully.", LogLevel.Debug);
                     updateViews.SetTextViewText(Resource.Id.FIRST_DAY_MAX_TEMP, valroZaData.FirstDayMaxTemp + "°C");
